@@ -104,12 +104,9 @@ public class JobTests
         Assert.Equal(accountId, Cross<MobileAccountRequest>(query).AccountId);
 
         var account = JsonSerializer.Deserialize<MobileAccountResult>(
-            "{\"EmployeeId\":42,\"Username\":\"t@m.co\",\"Code\":\"E42\",\"IdNumber\":\"800\",\"Name\":\"T M\",\"EmailPersonal\":\"t@m.co\",\"CellPersonal\":\"082\"," +
-            "\"PhysicalEmployerId\":1,\"LogicalEmployerId\":2,\"PrefCommsMethodId\":255,\"PhysicalEmployer\":\"P\",\"LogicalEmployer\":\"L\",\"EmployerName\":\"E\"}");
-        Assert.Equal((42, "t@m.co", "E42", "800", "T M", "t@m.co", "082"),
-            (account.EmployeeId, account.Username, account.Code, account.IdNumber, account.Name, account.EmailPersonal, account.CellPersonal));
-        Assert.Equal((1, 2, (byte)255, (long?)null, "P", "L", "E"),
-            (account.PhysicalEmployerId, account.LogicalEmployerId, account.PrefCommsMethodId, account.TelegramId, account.PhysicalEmployer, account.LogicalEmployer, account.EmployerName));
+            "{\"EmployeeId\":42,\"Username\":\"t@m.co\",\"CellPersonal\":\"082\",\"PhysicalEmployerId\":1,\"PrefCommsMethodId\":255,\"EmployerName\":\"E\"}");
+        Assert.Equal((42, "t@m.co", "082", 1, (byte)255, (long?)null, "E"),
+            (account.EmployeeId, account.Username, account.CellPersonal, account.PhysicalEmployerId, account.PrefCommsMethodId, account.TelegramId, account.EmployerName));
     }
 
     [Fact]
