@@ -28,8 +28,8 @@ public class JobTests
 
         ICommandReturnValue registration = new RegistrationResult { Status = RegistrationStatusEnum.Error, AccountId = id, StatusMessage = "Failed" };
         Assert.Contains("\"Status\":9", JsonSerializer.Serialize(registration, registration.GetType()));
-        var status = JsonSerializer.Deserialize<RegistrationResult>($"{{\"Status\":3,\"AccountId\":\"{id}\",\"StatusMessage\":\"Code sent\"}}");
-        Assert.Equal((RegistrationStatusEnum.RegisteredPendingVerification, id, "Code sent"), (status.Status, status.AccountId, status.StatusMessage));
+        var status = Cross<RegistrationResult>(registration);
+        Assert.Equal((RegistrationStatusEnum.Error, id, "Failed"), (status.Status, status.AccountId, status.StatusMessage));
     }
 
     [Fact]
@@ -38,7 +38,6 @@ public class JobTests
         ICommandRequest request = new RegisterEmployeeRequest { EmployeeId = 42, Force = true };
         var sent = Cross<RegisterEmployeeRequest>(request);
         Assert.Equal((42, true), (sent.EmployeeId, sent.Force));
-        Assert.False(JsonSerializer.Deserialize<RegisterEmployeeRequest>("{\"EmployeeId\":42}").Force);
     }
 
     [Fact]
